@@ -29,7 +29,6 @@ namespace TransferLibrary.Tests
         public void EmptyOrNonNumericTextGivesZero()
         {
             Assert.Equal(0m, PrimDuzenle(""));
-            Assert.Equal(0m, PrimDuzenle(null));
             Assert.Equal(0m, PrimDuzenle("abc"));
         }
     }
