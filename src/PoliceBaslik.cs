@@ -233,7 +233,6 @@ namespace TransferLibrary
         /// </summary>
         public PoliceBaslik()
         {
-            return;
         }
 
         public int PoliceNo
@@ -248,7 +247,6 @@ namespace TransferLibrary
             set
             {
                 this._policeNo = value;
-                return;
             }
         }
 
@@ -265,7 +263,6 @@ namespace TransferLibrary
             set
             {
                 this._zeyilNo = value;
-                return;
             }
         }
 
@@ -278,7 +275,6 @@ namespace TransferLibrary
             set
             {
                 this._zeyilKodu = value;
-                return;
             }
         }
 
@@ -291,7 +287,6 @@ namespace TransferLibrary
             set
             {
                 this._zeyilAdi = value;
-                return;
             }
         }
 
@@ -304,7 +299,6 @@ namespace TransferLibrary
             set
             {
                 this._yenilemeNo = value;
-                return;
             }
         }
 
@@ -317,7 +311,6 @@ namespace TransferLibrary
             set
             {
                 this._saglikNo = value;
-                return;
             }
         }
 
@@ -330,7 +323,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliAdi = value;
-                return;
             }
         }
 
@@ -343,7 +335,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliSoyadi = value;
-                return;
             }
         }
 
@@ -356,7 +347,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliUnvan = value;
-                return;
             }
         }
 
@@ -373,7 +363,6 @@ namespace TransferLibrary
             set
             {
                 this._tcKimlikNo = value;
-                return;
             }
         }
 
@@ -386,7 +375,6 @@ namespace TransferLibrary
             set
             {
                 this._vergiNo = value;
-                return;
             }
         }
 
@@ -399,7 +387,6 @@ namespace TransferLibrary
             set
             {
                 this._brans = value;
-                return;
             }
         }
 
@@ -412,7 +399,6 @@ namespace TransferLibrary
             set
             {
                 this._urunKodu = value;
-                return;
             }
         }
 
@@ -425,7 +411,6 @@ namespace TransferLibrary
             set
             {
                 this._urunAdi = value;
-                return;
             }
         }
 
@@ -438,7 +423,6 @@ namespace TransferLibrary
             set
             {
                 this._tanzimTarihi = value;
-                return;
             }
         }
 
@@ -451,7 +435,6 @@ namespace TransferLibrary
             set
             {
                 this._baslangicTarihi = value;
-                return;
             }
         }
 
@@ -464,7 +447,6 @@ namespace TransferLibrary
             set
             {
                 this._bitisTarihi = value;
-                return;
             }
         }
 
@@ -477,7 +459,6 @@ namespace TransferLibrary
             set
             {
                 this._plaka = value;
-                return;
             }
         }
 
@@ -490,7 +471,6 @@ namespace TransferLibrary
             set
             {
                 this._netPrim = value;
-                return;
             }
         }
 
@@ -503,7 +483,6 @@ namespace TransferLibrary
             set
             {
                 this._brutPrim = value;
-                return;
             }
         }
 
@@ -516,7 +495,6 @@ namespace TransferLibrary
             set
             {
                 this._komisyon = value;
-                return;
             }
         }
 
@@ -533,7 +511,6 @@ namespace TransferLibrary
             set
             {
                 this._netPrimTL = value;
-                return;
             }
         }
 
@@ -546,7 +523,6 @@ namespace TransferLibrary
             set
             {
                 this._brutPrimTL = value;
-                return;
             }
         }
 
@@ -559,7 +535,6 @@ namespace TransferLibrary
             set
             {
                 this._komisyonTL = value;
-                return;
             }
         }
 
@@ -572,7 +547,6 @@ namespace TransferLibrary
             set
             {
                 this._dKomisyon = value;
-                return;
             }
         }
 
@@ -585,7 +559,6 @@ namespace TransferLibrary
             set
             {
                 this._sirketKodu = value;
-                return;
             }
         }
 
@@ -598,7 +571,6 @@ namespace TransferLibrary
             set
             {
                 this._sirketAdi = value;
-                return;
             }
         }
 
@@ -611,7 +583,6 @@ namespace TransferLibrary
             set
             {
                 this._acenteNo = value;
-                return;
             }
         }
 
@@ -624,7 +595,6 @@ namespace TransferLibrary
             set
             {
                 this._bransNo = value;
-                return;
             }
         }
 
@@ -642,7 +612,6 @@ namespace TransferLibrary
             set
             {
                 this._tescilKod = value;
-                return;
             }
         }
 
@@ -655,7 +624,6 @@ namespace TransferLibrary
             set
             {
                 this._tescilNo = value;
-                return;
             }
         }
 
@@ -671,7 +639,6 @@ namespace TransferLibrary
             set
             {
                 this._isTC = value;
-                return;
             }
         }
 
@@ -684,7 +651,6 @@ namespace TransferLibrary
             set
             {
                 this._sanalPos = value;
-                return;
             }
         }
 
@@ -697,7 +663,6 @@ namespace TransferLibrary
             set
             {
                 this._aracMarkasi = value;
-                return;
             }
         }
 
@@ -710,7 +675,6 @@ namespace TransferLibrary
             set
             {
                 this._aracMarkaTipi = value;
-                return;
             }
         }
 
@@ -723,7 +687,6 @@ namespace TransferLibrary
             set
             {
                 this._aracKodu = value;
-                return;
             }
         }
 
@@ -736,7 +699,6 @@ namespace TransferLibrary
             set
             {
                 this._markaKodu = value;
-                return;
             }
         }
 
@@ -749,7 +711,6 @@ namespace TransferLibrary
             set
             {
                 this._tipKodu = value;
-                return;
             }
         }
 
@@ -762,7 +723,6 @@ namespace TransferLibrary
             set
             {
                 this._aracModelYili = value;
-                return;
             }
         }
 
@@ -775,7 +735,6 @@ namespace TransferLibrary
             set
             {
                 this._trafikTescilTarihi = value;
-                return;
             }
         }
 
@@ -788,7 +747,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliIlAdi = value;
-                return;
             }
         }
 
@@ -801,7 +759,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliDogumTarihi = value;
-                return;
             }
         }
 
@@ -814,7 +771,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliEPosta = value;
-                return;
             }
         }
 
@@ -827,7 +783,6 @@ namespace TransferLibrary
             set
             {
                 this._aracMotorNo = value;
-                return;
             }
         }
 
@@ -840,7 +795,6 @@ namespace TransferLibrary
             set
             {
                 this._aracSasiNo = value;
-                return;
             }
         }
 
@@ -853,7 +807,6 @@ namespace TransferLibrary
             set
             {
                 this._giderVergisi = value;
-                return;
             }
         }
 
@@ -870,7 +823,6 @@ namespace TransferLibrary
             set
             {
                 this._ysv = value;
-                return;
             }
         }
 
@@ -883,7 +835,6 @@ namespace TransferLibrary
             set
             {
                 this._trafikGelistirmeFonu = value;
-                return;
             }
         }
 
@@ -896,7 +847,6 @@ namespace TransferLibrary
             set
             {
                 this._guvenceHesapPayi = value;
-                return;
             }
         }
 
@@ -913,7 +863,6 @@ namespace TransferLibrary
             set
             {
                 this._giderVergisiTL = value;
-                return;
             }
         }
 
@@ -926,7 +875,6 @@ namespace TransferLibrary
             set
             {
                 this._ysvTL = value;
-                return;
             }
         }
 
@@ -939,7 +887,6 @@ namespace TransferLibrary
             set
             {
                 this._trafikGelistirmeFonuTL = value;
-                return;
             }
         }
 
@@ -952,7 +899,6 @@ namespace TransferLibrary
             set
             {
                 this._guvenceHesapPayiTL = value;
-                return;
             }
         }
 
@@ -965,7 +911,6 @@ namespace TransferLibrary
             set
             {
                 this._dovizTipi = value;
-                return;
             }
         }
 
@@ -982,7 +927,6 @@ namespace TransferLibrary
             set
             {
                 this._kur = value;
-                return;
             }
         }
 
@@ -995,7 +939,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliAdres = value;
-                return;
             }
         }
 
@@ -1008,7 +951,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenAdi = value;
-                return;
             }
         }
 
@@ -1021,7 +963,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenSoyadi = value;
-                return;
             }
         }
 
@@ -1034,7 +975,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenUnvan = value;
-                return;
             }
         }
 
@@ -1052,7 +992,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenTcKimlikNo = value;
-                return;
             }
         }
 
@@ -1065,7 +1004,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenVergiNo = value;
-                return;
             }
         }
 
@@ -1078,7 +1016,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenEPosta = value;
-                return;
             }
         }
 
@@ -1091,7 +1028,6 @@ namespace TransferLibrary
             set
             {
                 this._sirketKullanici = value;
-                return;
             }
         }
 
@@ -1104,7 +1040,6 @@ namespace TransferLibrary
             set
             {
                 this._aracTrafikCikis = value;
-                return;
             }
         }
 
@@ -1117,7 +1052,6 @@ namespace TransferLibrary
             set
             {
                 this._aracKullanimTarzi = value;
-                return;
             }
         }
 
@@ -1130,7 +1064,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenAdresNo = value;
-                return;
             }
         }
 
@@ -1143,7 +1076,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenAdresi = value;
-                return;
             }
         }
 
@@ -1156,7 +1088,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliIlceAdi = value;
-                return;
             }
         }
 
@@ -1169,7 +1100,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenIlAdi = value;
-                return;
             }
         }
 
@@ -1182,7 +1112,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenIlceAdi = value;
-                return;
             }
         }
 
@@ -1199,7 +1128,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenIlKodu = value;
-                return;
             }
         }
 
@@ -1212,7 +1140,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenIlceKodu = value;
-                return;
             }
         }
 
@@ -1225,7 +1152,6 @@ namespace TransferLibrary
             set
             {
                 this._tahsilatSekli = value;
-                return;
             }
         }
 
@@ -1242,7 +1168,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaEttirenisTC = value;
-                return;
             }
         }
 
@@ -1258,7 +1183,6 @@ namespace TransferLibrary
             set
             {
                 this._daskPoliceNo = value;
-                return;
             }
         }
 
@@ -1275,7 +1199,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliIlKodu = value;
-                return;
             }
         }
 
@@ -1288,7 +1211,6 @@ namespace TransferLibrary
             set
             {
                 this._sigortaliIlceKodu = value;
-                return;
             }
         }
 
@@ -1301,7 +1223,6 @@ namespace TransferLibrary
             set
             {
                 this._rizikoAdres = value;
-                return;
             }
         }
 
@@ -1318,7 +1239,6 @@ namespace TransferLibrary
             set
             {
                 this._rizikoIlKodu = value;
-                return;
             }
         }
 
@@ -1331,7 +1251,6 @@ namespace TransferLibrary
             set
             {
                 this._rizikoIlceKodu = value;
-                return;
             }
         }
 
@@ -1344,7 +1263,6 @@ namespace TransferLibrary
             set
             {
                 this._rizikoIl = value;
-                return;
             }
         }
 
@@ -1357,7 +1275,6 @@ namespace TransferLibrary
             set
             {
                 this._rizikoIlce = value;
-                return;
             }
         }
 
@@ -1370,7 +1287,6 @@ namespace TransferLibrary
             set
             {
                 this._aracYolcuSayisi = value;
-                return;
             }
         }
 
@@ -1383,7 +1299,6 @@ namespace TransferLibrary
             set
             {
                 this._aciklama = value;
-                return;
             }
         }
 
@@ -1396,7 +1311,6 @@ namespace TransferLibrary
             set
             {
                 this._hesapKodu = value;
-                return;
             }
         }
 
@@ -1409,7 +1323,6 @@ namespace TransferLibrary
             set
             {
                 this._acenteAdi = value;
-                return;
             }
         }
 
@@ -1422,7 +1335,6 @@ namespace TransferLibrary
             set
             {
                 this._acenteHesap = value;
-                return;
             }
         }
 
@@ -1435,7 +1347,6 @@ namespace TransferLibrary
             set
             {
                 this._temsilci = value;
-                return;
             }
         }
 
@@ -1448,7 +1359,6 @@ namespace TransferLibrary
             set
             {
                 this._telefon = value;
-                return;
             }
         }
 
@@ -1461,7 +1371,6 @@ namespace TransferLibrary
             set
             {
                 this._cep = value;
-                return;
             }
         }
 
@@ -1474,7 +1383,6 @@ namespace TransferLibrary
             set
             {
                 this._grupAdi = value;
-                return;
             }
         }
 
@@ -1491,7 +1399,6 @@ namespace TransferLibrary
             set
             {
                 this._isAktif = value;
-                return;
             }
         }
 
@@ -1504,7 +1411,6 @@ namespace TransferLibrary
             set
             {
                 this._yabanciKimlikNo = value;
-                return;
             }
         }
 
@@ -1521,7 +1427,6 @@ namespace TransferLibrary
             set
             {
                 this._taksitTarihi = value;
-                return;
             }
         }
 
@@ -1534,7 +1439,6 @@ namespace TransferLibrary
             set
             {
                 this._taksitTutari = value;
-                return;
             }
         }
 
@@ -1551,7 +1455,6 @@ namespace TransferLibrary
             set
             {
                 this._taksitTutariTL = value;
-                return;
             }
         }
 
@@ -1568,7 +1471,6 @@ namespace TransferLibrary
             set
             {
                 this._dogumTarihi = value;
-                return;
             }
         }
 
@@ -1581,7 +1483,6 @@ namespace TransferLibrary
             set
             {
                 this._dainMurtehin = value;
-                return;
             }
         }
 
@@ -1598,7 +1499,6 @@ namespace TransferLibrary
             set
             {
                 this._oncekiSirketKodu = value;
-                return;
             }
         }
 
@@ -1611,7 +1511,6 @@ namespace TransferLibrary
             set
             {
                 this._oncekiAcenteKodu = value;
-                return;
             }
         }
 
@@ -1624,7 +1523,6 @@ namespace TransferLibrary
             set
             {
                 this._oncekiPoliceNo = value;
-                return;
             }
         }
 
@@ -1637,7 +1535,6 @@ namespace TransferLibrary
             set
             {
                 this._oncekiYenilemeNo = value;
-                return;
             }
         }
 
@@ -1650,7 +1547,6 @@ namespace TransferLibrary
             set
             {
                 this._tescilBelge = value;
-                return;
             }
         }
 
@@ -1663,7 +1559,6 @@ namespace TransferLibrary
             set
             {
                 this._cadde = value;
-                return;
             }
         }
 
@@ -1676,7 +1571,6 @@ namespace TransferLibrary
             set
             {
                 this._sokak = value;
-                return;
             }
         }
 
@@ -1689,7 +1583,6 @@ namespace TransferLibrary
             set
             {
                 this._bina = value;
-                return;
             }
         }
 
@@ -1702,7 +1595,6 @@ namespace TransferLibrary
             set
             {
                 this._semt = value;
-                return;
             }
         }
 
@@ -1719,7 +1611,6 @@ namespace TransferLibrary
             set
             {
                 this._sablon = value;
-                return;
             }
         }
     }
