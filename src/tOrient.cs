@@ -23,13 +23,13 @@ namespace TransferLibrary
         {
             decimal result=0;
 
-            System.Globalization.NumberStyles ntt = NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite |
+            NumberStyles styles = NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite |
                          NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint |
                          NumberStyles.AllowThousands | NumberStyles.AllowCurrencySymbol;
 
-            System.Globalization.CultureInfo dtt = System.Globalization.CultureInfo.CreateSpecificCulture(cc.bqg(-529121716));
+            CultureInfo culture = CultureInfo.CreateSpecificCulture(cc.bqg(-529121716));
 
-            decimal.TryParse(deger, ntt, dtt, out result);
+            decimal.TryParse(deger, styles, culture, out result);
 
             
 
